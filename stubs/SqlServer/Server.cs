@@ -85,21 +85,13 @@ namespace SqlServer
         private static byte[] ReadMessage(Stream stream, out byte type)
         {
             var payload = new MemoryStream();
-            byte[] header;
+            byte[] header, body;
+            type = 0;
             do
             {
                 header = ReadExactly(stream, 8);
-                if (header == null)
-                {
-                    type = 0;
+                if (header == null || (body = ReadExactly(stream, (header[2] << 8 | header[3]) - 8)) == null)
                     return null;
-                }
-                byte[] body = ReadExactly(stream, (header[2] << 8 | header[3]) - 8);
-                if (body == null)
-                {
-                    type = 0;
-                    return null;
-                }
                 payload.Write(body, 0, body.Length);
             } while ((header[1] & 1) == 0);
             type = header[0];
