@@ -69,11 +69,18 @@ namespace Tests
         {
             string kode = Setting_variabel.bacaDATAkodeunik();
             Setting_variabel.simpanDATAuserx("andi", "rahasia", kode);
+            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            Assert.DoesNotContain("rahasia", File.ReadAllText(Path.Combine(home, "userx.txt")));
             Setting_variabel.bacaDATAuserx();
 
             Assert.Equal("andi", Setting_variabel.userlogin);
             Assert.Equal("rahasia", Setting_variabel.passlogin);
             Assert.Equal(kode, Setting_variabel.kodeunik);
+
+            // A login saved in clear text before the password was protected is read without it.
+            File.WriteAllText(Path.Combine(home, "userx.txt"), "budi<ttx#$%>rahasia1<ttx#$%>" + kode);
+            Setting_variabel.bacaDATAuserx();
+            Assert.Equal("budi", Setting_variabel.userlogin);
 
             Setting_variabel.hapusDATAuserx();
             Assert.Equal("file tidak ada", Setting_variabel.CekFile("userx.txt"));

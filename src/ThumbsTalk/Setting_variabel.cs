@@ -55,7 +55,7 @@ namespace ThumbsTalk
         public static bool sudahKonekKoneksiku = false;
         public static string SERVER_TT_IP = "203.0.113.154";
         public static int SERVER_TT_PORT = 30000;
-        public static string mykoneksi_sql_opc = "Server=203.0.113.147,50180;Initial Catalog=BelvaVel; Trusted_Connection=true; user id=db_user; password=PASSWORD_PLACEHOLDER; Integrated Security=false";
+        public static string mykoneksi_sql_opc = System.Configuration.ConfigurationManager.ConnectionStrings["mykoneksi_sql_opc"]?.ConnectionString;
         public static bool suksesEksek = false;
         public static bool TimerMenuSlide_ON = true;
         public static string userlogin;
@@ -95,7 +95,7 @@ namespace ThumbsTalk
         public static Regex regexTanyaInfo = new Regex("[\\w\\W\\s]*<ASKI><ID>([0-9]*)</ID></ASKI>[\\w\\W\\s]*", OpsiRegex);
 
         //PAKET YG BARU
-        public static Regex regexReq = new Regex("[\\w\\W\\s]*<REQ><ID>([0-9]*)</ID><ID_TUJ>([0-9]*)<ID_TUJ></REQ>[\\w\\W\\s]*", OpsiRegex);
+        public static Regex regexReq = new Regex("[\\w\\W\\s]*<REQ><ID>([0-9]*)</ID><ID_TUJ>([0-9]*)</ID_TUJ></REQ>[\\w\\W\\s]*", OpsiRegex);
         
         public static Regex regexReqH = new Regex("[\\w\\W\\s]*<REQH><NM>([\\w\\W\\s]*)</NM><ID>([0-9]*)</ID><ID_TUJ>([0-9]*)</ID_TUJ><STAT>(REQ|RES|CAN)</STAT><JAM>([0-9]*)</JAM></REQH>[\\w\\W\\s]*", OpsiRegex);
         public static Regex regexReqDIR = new Regex("[\\w\\W\\s]*<REQDIR><ID>([0-9]*)</ID><ID_TUJ>([0-9]*)</ID_TUJ><STAT>(REQ|RES|CAN)</STAT></REQDIR>[\\w\\W\\s]*", OpsiRegex);
@@ -236,7 +236,7 @@ namespace ThumbsTalk
         {
             string myPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             string newFile = System.IO.Path.Combine(myPath, "userx.txt");
-            System.IO.File.WriteAllText(newFile, user + "<ttx#$%>" + pass + "<ttx#$%>" + kodeunik);
+            System.IO.File.WriteAllText(newFile, user + "<ttx#$%>" + Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(pass ?? ""), null, DataProtectionScope.CurrentUser)) + "<ttx#$%>" + kodeunik);
         }
 
         public static void hapusDATAuserx()
@@ -258,7 +258,14 @@ namespace ThumbsTalk
                 if (array.Length == 3)
                 {
                     userlogin = array[0];
-                    passlogin = array[1];
+                    try
+                    {
+                        passlogin = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(array[1]), null, DataProtectionScope.CurrentUser));
+                    }
+                    catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+                    {
+                        Console.WriteLine(ex.Message);
+                    }
                 }
 
             }
