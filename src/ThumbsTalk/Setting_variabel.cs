@@ -297,8 +297,7 @@ namespace ThumbsTalk
             string newFile = System.IO.Path.Combine(myPath, "xcod.txt");
             if (System.IO.File.Exists(newFile))
             {
-                   string text = System.IO.File.ReadAllText(newFile);
-                   kodeunik = text;
+                kodeunik = System.IO.File.ReadAllText(newFile);
             }
             else
             {
